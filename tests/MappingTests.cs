@@ -3,7 +3,6 @@ namespace Tests
     using System.Data.Linq;
     using System.Data.Linq.Mapping;
     using System.Data.SqlClient;
-    using System.Linq;
     using Xunit;
 
     public class MappingTests
@@ -47,7 +46,7 @@ namespace Tests
                 Assert.NotNull(function.Parameters);
                 foreach (MetaType rowType in function.ResultRowTypes)
                 {
-                    Assert.NotEmpty(rowType.DataMembers.Where(m => m.IsPersistent));
+                    Assert.Contains(rowType.DataMembers, m => m.IsPersistent);
                 }
             }
         }

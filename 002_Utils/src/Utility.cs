@@ -212,8 +212,7 @@ namespace Utils
                 }
                 else
                 {
-                    // The message shows the item, not the value that failed to parse.
-                    throw new ArgumentException(string.Format("Unable to parse {0} as decimal", item.ToString()));
+                    throw new ArgumentException(string.Format("Unable to parse {0} as decimal", value.ToString()));
                 }
             }
             return returnSeries;
@@ -223,8 +222,7 @@ namespace Utils
         /// Compounds periodic returns into a cumulative series keyed by date, restarting per
         /// ReturnCalcType; pInitialValue seeds the first period only. Example with DailyOnly and
         /// seed 0: inputs 0.01 then 0.02 give 0.01, then 1.01 * 1.02 - 1 = 0.0302. Any exception
-        /// inside the loop is swallowed, so callers get the entries built so far with no error. A
-        /// pType without a case (ITD) returns only the seed entry.
+        /// inside the loop is swallowed, so callers get the entries built so far with no error.
         /// </summary>
         public static Dictionary<DateTime,decimal> CalcReturnSeries<T>(this IEnumerable<T> obj, string pDecimalPropertyName, string pDatePropertyName, ReturnCalcType pType, decimal pInitialValue)
         {
@@ -250,6 +248,7 @@ namespace Utils
                 switch (pType)
                 {
                     case ReturnCalcType.DailyOnly :
+                    case ReturnCalcType.ITD :
                         foreach (T item in obj)
                         {
                             var value = item.GetType().GetProperty(pDecimalPropertyName).GetValue(item, null);
@@ -286,13 +285,13 @@ namespace Utils
                             {
                                 if (DateTime.TryParse(date.ToString(), out dt))
                                 {
-                                    // Only the month number is compared, so January of one year
-                                    // followed by January of the next does not reset. Rows must be
-                                    // in date order for the reset to fall on month boundaries.
-                                    if (dt.Month != month)
+                                    // Resets when the month or the year changes. Rows must be in
+                                    // date order for the reset to fall on month boundaries.
+                                    if (dt.Month != month || dt.Year != year)
                                     {
                                         returnValue = 0;
                                         month = dt.Month;
+                                        year = dt.Year;
                                     }
                                     decimal rtn = (returnValue + 1) * (result + 1) - 1;
                                     returnSeries.Add(dt, rtn);
@@ -338,11 +337,10 @@ namespace Utils
                                         // any day except Sunday.
                                         DateTime.TryParse(nextDate.ToString(), out nextDt);
                                         // A next date whose weekday is the same or earlier than
-                                        // this one is read as the start of a new week, so the next
-                                        // item compounds from zero. Two dates a week or more apart
-                                        // on later weekdays, Monday then the following Tuesday,
-                                        // are treated as the same week.
-                                        if (nextDt.DayOfWeek <= dt.DayOfWeek)
+                                        // this one, or that is seven or more days later, is read
+                                        // as the start of a new week, so the next item compounds
+                                        // from zero.
+                                        if (nextDt.DayOfWeek <= dt.DayOfWeek || (nextDt - dt).TotalDays >= 7)
                                         {
                                             returnValue = 0;
                                         }
