@@ -81,6 +81,23 @@ namespace Tests
         }
 
         [Fact]
+        public void PerformancePlugRowsOfOneFundAreKeptApartByDateAndType()
+        {
+            this.Save(new PerformancePlug { FundId = 1, Date = new DateTime(2024, 1, 2), Type = "D", PerfPlugFund = 0.01m }, new PerformancePlug { FundId = 1, Date = new DateTime(2024, 1, 3), Type = "D", PerfPlugFund = 0.02m });
+
+            using (Core core = new Core(this.db))
+            {
+                core.PerformancePlug.Single(p => p.Date == new DateTime(2024, 1, 3)).PerfPlugFund = 0.05m;
+                core.SubmitChanges();
+            }
+
+            using (Core core = new Core(this.db))
+            {
+                Assert.Equal(new[] { 0.01m, 0.05m }, core.PerformancePlug.OrderBy(p => p.Date).ToList().Select(p => p.PerfPlugFund));
+            }
+        }
+
+        [Fact]
         public void AKeyWhoseReferenceIsLoadedCannotChange()
         {
             this.SavePosition();

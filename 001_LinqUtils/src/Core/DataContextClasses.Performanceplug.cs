@@ -44,8 +44,8 @@ namespace LinqUtils.Core
 		}
 
 		/// <summary>
-		/// FundId is the only key, so each fund maps to one row in this class; rows of one fund
-		/// that differ by Date or Type cannot be told apart by identity tracking.
+		/// FundId, Date and Type together are the key, so rows of one fund that differ by Date or
+		/// Type are tracked apart.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute (Storage="_FundId", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int FundId
@@ -67,10 +67,7 @@ namespace LinqUtils.Core
 			}
 		}
 
-		/// <summary>
-		/// Date is not part of the key, so editing it updates that fund's single tracked row.
-		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute (Storage="_Date", DbType="DateTime NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute (Storage="_Date", DbType="DateTime NOT NULL", IsPrimaryKey=true)]
 		public DateTime Date
 		{
 			get
@@ -111,7 +108,7 @@ namespace LinqUtils.Core
 		/// <summary>
 		/// VarChar(5): longer strings fail at submit time, not when set.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute (Storage="_Type", DbType="VarChar(5) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute (Storage="_Type", DbType="VarChar(5) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
 		public string Type
 		{
 			get
