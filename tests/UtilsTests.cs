@@ -117,6 +117,7 @@ namespace Tests
         public void DailyOnlyCompoundsTheWholeSeriesFromTheSeed()
         {
             Assert.Equal(new[] { 0.05m, 0.155m, 0.2705m }, Series(ReturnCalcType.DailyOnly, 0.05m, "2023-12-29", 0.10m, "2024-01-02", 0.10m));
+            Assert.Throws<ArgumentException>(() => Series(ReturnCalcType.DailyOnly, 0.05m, "2023-12-29", 0.10m, "2024-01-02", "n/a"));
         }
 
         [Fact]

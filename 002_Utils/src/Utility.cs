@@ -222,7 +222,7 @@ namespace Utils
         /// Compounds periodic returns into a cumulative series keyed by date, restarting per
         /// ReturnCalcType; pInitialValue seeds the first period only. Example with DailyOnly and
         /// seed 0: inputs 0.01 then 0.02 give 0.01, then 1.01 * 1.02 - 1 = 0.0302. Any exception
-        /// inside the loop is swallowed, so callers get the entries built so far with no error.
+        /// inside the loop reaches the caller, so no partial series is returned.
         /// </summary>
         public static Dictionary<DateTime,decimal> CalcReturnSeries<T>(this IEnumerable<T> obj, string pDecimalPropertyName, string pDatePropertyName, ReturnCalcType pType, decimal pInitialValue)
         {
@@ -404,6 +404,7 @@ namespace Utils
             }
             catch (Exception)
             {
+                throw;
             }
             return returnSeries;
         }
