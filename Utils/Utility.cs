@@ -45,10 +45,9 @@ namespace Utils
             ValueList valuelist = new ValueList();
             foreach (T t in collection)
             {
-                object obj = (object)t;
-                object key = obj.GetType().GetProperty(pKeyPropName).GetValue(obj, null);
-                object property = obj.GetType().GetProperty(pValuePropName).GetValue(obj, null);
-                valuelist.ValueListItems.Add(property, key.ToString());
+                object key = t.GetType().GetProperty(pKeyPropName).GetValue(t, null);
+                object value = t.GetType().GetProperty(pValuePropName).GetValue(t, null);
+                valuelist.ValueListItems.Add(value, key.ToString());
             }
             return valuelist;
         }
@@ -62,10 +61,9 @@ namespace Utils
             ValueList valuelist = new ValueList();
             foreach (T t in collection)
             {
-                object obj = (object)t;
-                object key = obj.GetType().GetProperty(pKeyPropName).GetValue(obj, null);
-                object property = obj.GetType().GetProperty(pValuePropName).GetValue(obj, null);
-                valuelist.ValueListItems.Add(property, key.ToString());
+                object key = t.GetType().GetProperty(pKeyPropName).GetValue(t, null);
+                object value = t.GetType().GetProperty(pValuePropName).GetValue(t, null);
+                valuelist.ValueListItems.Add(value, key.ToString());
             }
             if (pBlankValue != null)
             {
@@ -240,10 +238,8 @@ namespace Utils
             returnSeries.Add(initialDt.AddDays(-1), returnValue);
             try
             {
-                int month;
-                int year;
-                month = initialDt.Month;
-                year = initialDt.Year;
+                int month = initialDt.Month;
+                int year = initialDt.Year;
 
                 switch (pType)
                 {
