@@ -14,7 +14,7 @@ namespace LinqUtils.Core
 		/// allocation is made per set; listeners learn only that this object is about to change,
 		/// not which member.
 		/// </summary>
-		private static PropertyChangingEventArgs emptyChangingEventArgs = (new PropertyChangingEventArgs ((String.Empty)));
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs (String.Empty);
 
 		private int _QuickCommandId;
 

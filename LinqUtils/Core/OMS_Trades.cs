@@ -16,7 +16,7 @@ namespace LinqUtils.Core
 		/// Shared empty-named args: PropertyChanging listeners are told that the object changes,
 		/// never which member.
 		/// </summary>
-		private static PropertyChangingEventArgs emptyChangingEventArgs = (new PropertyChangingEventArgs ((String.Empty)));
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs (String.Empty);
 
 		private int _TradeId;
 

@@ -15,7 +15,7 @@ namespace LinqUtils.Core
 		/// <summary>
 		/// Shared empty-named args: changing events do not say which member changed.
 		/// </summary>
-		private static PropertyChangingEventArgs emptyChangingEventArgs = (new PropertyChangingEventArgs ((String.Empty)));
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs (String.Empty);
 
 		private int _PortfolioId;
 
